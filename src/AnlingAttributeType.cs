@@ -1,0 +1,11 @@
+using System;
+
+namespace Undying
+{
+    [Serializable]
+    public enum AnlingAttributeType
+    {
+        State = 5,
+        Virus = 6,
+    }
+}

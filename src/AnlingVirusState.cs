@@ -1,0 +1,13 @@
+namespace Undying
+{
+    [System.Serializable]
+    public enum AnlingVirusState
+    {
+        FirstPreStage,
+        LateFirstStage,
+        SecondPreStage,
+        LateSecondStage,
+        ThirdPreStage,
+        LateThirdStage,
+    }
+}

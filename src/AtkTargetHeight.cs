@@ -1,0 +1,8 @@
+namespace Undying
+{
+    public enum AtkTargetHeight
+    {
+        Normal = 0,
+        DownGround = 1
+    }
+}

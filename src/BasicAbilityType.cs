@@ -1,0 +1,9 @@
+namespace Undying
+{
+    public enum BasicAbilityType
+    {
+        Combat,
+        Survival,
+        Craft
+    }
+}

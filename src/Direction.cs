@@ -1,0 +1,11 @@
+namespace Undying
+{
+    public enum Direction 
+    {
+        Left,
+        Right,
+        Up,
+        Down,
+        None
+    }
+}

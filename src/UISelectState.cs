@@ -1,0 +1,11 @@
+namespace Undying
+{
+    /// <summary>
+    /// LeftPartSelect is 0 and is the initial selection.
+    /// </summary>
+    public enum UISelectState
+    {
+        LeftPartSelect,
+        RightPartSelect
+    }
+}
