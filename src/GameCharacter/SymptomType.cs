@@ -29,10 +29,7 @@ namespace Undying.GameCharacter
         // 脆弱
         Fragile,
         Mild_Fragile,
-        /// <summary>
-        /// The name repeats Severe_ twice; references must use it exactly as spelled.
-        /// </summary>
-        Severe_Severe_Fragile,
+        Severe_Fragile,
 
         // 外伤
         WoundLaceration,

@@ -51,7 +51,7 @@ namespace Undying.Tests
             {
                 var baseName = mild.ToString().Substring("Mild_".Length);
                 Assert.Equal(baseName, (mild - 1).ToString());
-                Assert.Equal(baseName == "Fragile" ? "Severe_Severe_Fragile" : "Severe_" + baseName, (mild + 1).ToString());
+                Assert.Equal("Severe_" + baseName, (mild + 1).ToString());
             }
             Assert.Equal(46, (int)SymptomType.BehaviorDisorder);
             Assert.Equal(10, (int)DeclineType.ConservativeTreatment);
