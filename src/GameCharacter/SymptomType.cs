@@ -86,9 +86,6 @@ namespace Undying.GameCharacter
         // 肠胃异化
         AlienationOfTheGut,
 
-        /// <summary>
-        /// This member has no comment of its own but still takes the next value in order.
-        /// </summary>
         SymptomActivation,
 
         //以伤养伤
