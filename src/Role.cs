@@ -1,8 +1,7 @@
 namespace Undying
 {
     /// <summary>
-    /// These values differ from MemberType, where Cody is also 1, but the two enums are separate
-    /// types.
+    /// Anling is 0 and Cody is 1, as in MemberType, but the two enums are separate types.
     /// </summary>
     public enum Role
     {
